@@ -5,7 +5,6 @@
 using System.IO.Compression;
 using System.Drawing;          // Для картинок (ЕДИНСТВЕННОЕ)
 using System.Windows.Forms; 
-using NebulaDeskSetup; 
                  // Для интерфейса
 
 // --- СТРУКТУРЫ ДАННЫХ ---
